@@ -1,0 +1,31 @@
+using System.Net.Http;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Mvc.Testing;
+using Narwhal.Fe.StaticInformation.Constants;
+using Xunit;
+
+namespace Narwhal.Fe.StaticInformation.Tests;
+
+public class PageTests : IClassFixture<WebApplicationFactory<Program>>
+{
+    private readonly HttpClient client;
+
+    public PageTests(WebApplicationFactory<Program> factory) => client = factory.CreateClient();
+
+    [Fact]
+    public async Task InformationPageRendersInformationView()
+    {
+        Assert.Contains("<h1>Information</h1>", await client.GetStringAsync("/information/information"));
+    }
+
+    [Fact]
+    public async Task NavigationListsBothPagesInInformationGroupOutsideMainSidebar()
+    {
+        var navigation = await client.GetStringAsync("/");
+        var group = StaticInformationConstants.InformationGroupName + "\n";
+        Assert.StartsWith("MainSidebar\n" + group, navigation);
+        var entries = navigation.Split(group)[1];
+        Assert.Contains("  Information /information/information\n", entries);
+        Assert.Contains("  InformationContactUs /information/contact-us\n", entries);
+    }
+}
