@@ -13,4 +13,6 @@ public class InformationContactUsFrontendSetting : StaticInformationBaseFrontend
     public const string ContactUsHref = "information/contact-us";
 
     public override string UrlPath => ContactUsHref;
+
+    public override string MvcViewComponent => "ContactUs";
 }

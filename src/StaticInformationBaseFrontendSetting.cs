@@ -3,8 +3,8 @@ using Narwhal.Ui.Core;
 namespace Narwhal.Fe.StaticInformation;
 
 /// <summary>
-/// Shared group, order 50 and sidebar exclusion for both static pages; subclasses supply only Code
-/// and UrlPath.
+/// Shared group, order 50 and sidebar exclusion for both static pages; subclasses supply Code and
+/// UrlPath, and may name their own view component in place of Information.
 /// </summary>
 public abstract class StaticInformationBaseFrontendSetting : BaseFrontendSetting, INavUiFrontendSetting
 {

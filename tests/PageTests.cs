@@ -19,6 +19,14 @@ public class PageTests : IClassFixture<WebApplicationFactory<Program>>
     }
 
     [Fact]
+    public async Task ContactUsPageRendersContactUsViewNotInformationView()
+    {
+        var page = await client.GetStringAsync("/information/contact-us");
+        Assert.Contains("<h1>Contact us</h1>", page);
+        Assert.DoesNotContain("Information", page);
+    }
+
+    [Fact]
     public async Task NavigationListsBothPagesInInformationGroupOutsideMainSidebar()
     {
         var navigation = await client.GetStringAsync("/");
