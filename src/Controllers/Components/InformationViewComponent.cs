@@ -5,10 +5,6 @@ namespace Narwhal.Fe.StaticInformation.Controllers.Components;
 
 public class InformationViewComponent : ViewComponent
 {
-    public InformationViewComponent()
-    {
-    }
-
     public async Task<IViewComponentResult> InvokeAsync()
     {
         // The "~/" path is resolved from the app root, so the view need not sit under
