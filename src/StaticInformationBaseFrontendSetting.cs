@@ -1,3 +1,4 @@
+using Narwhal.Fe.StaticInformation.Constants;
 using Narwhal.Ui.Core;
 
 namespace Narwhal.Fe.StaticInformation;
@@ -9,9 +10,9 @@ namespace Narwhal.Fe.StaticInformation;
 public abstract class StaticInformationBaseFrontendSetting : BaseFrontendSetting, INavUiFrontendSetting
 {
     /// <summary>
-    /// Holds the same text as StaticInformationConstants.InformationGroupName.
+    /// Places both pages in the information group of the navigation.
     /// </summary>
-    public override string GroupCode => "InformationGroup";
+    public override string GroupCode => StaticInformationConstants.InformationGroupName;
 
     public override string MvcViewComponent => "Information";
 

@@ -1,11 +1,9 @@
-using Narwhal.Ui.Core;
-
 namespace Narwhal.Fe.StaticInformation.Constants;
 
 public static class StaticInformationConstants
 {
     /// <summary>
-    /// Same text as the GroupCode literal in StaticInformationBaseFrontendSetting.
+    /// Navigation group of both static pages.
     /// </summary>
     public const string InformationGroupName = "InformationGroup";
 }
