@@ -1,7 +1,6 @@
 using System.Net.Http;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Mvc.Testing;
-using Narwhal.Fe.StaticInformation.Constants;
 using Xunit;
 
 namespace Narwhal.Fe.StaticInformation.Tests;
@@ -30,7 +29,7 @@ public class PageTests : IClassFixture<WebApplicationFactory<Program>>
     public async Task NavigationListsBothPagesInInformationGroupOutsideMainSidebar()
     {
         var navigation = await client.GetStringAsync("/");
-        var group = StaticInformationConstants.InformationGroupName + "\n";
+        var group = "InformationGroup\n";
         Assert.StartsWith("MainSidebar\n" + group, navigation);
         var entries = navigation.Split(group)[1];
         Assert.Contains("  Information /information/information\n", entries);
